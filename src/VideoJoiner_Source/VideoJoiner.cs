@@ -552,14 +552,14 @@ namespace VideoJoiner
                 {
                     if (joinCommands == "copy /b ")
                     {
-                        lstJoinCommands.Add(joinCommands + '"' + dtInputFileInfo.Rows[i - 1]["Path"].ToString() + "\\" + dtInputFileInfo.Rows[i - 1]["Filename"].ToString() + '"' + " " + '"' + destinationPath + @"\" + dtInputFileInfo.Rows[i - 1]["Directory"].ToString() + "_" + Stopwatch.GetTimestamp().ToString() + "." + ExtensionString + '"');
+                        lstJoinCommands.Add(joinCommands + '"' + dtInputFileInfo.Rows[i - 1]["Path"].ToString() + "\\" + dtInputFileInfo.Rows[i - 1]["Filename"].ToString() + '"' + " " + '"' + destinationPath + @"\" + dtInputFileInfo.Rows[i - 1]["Directory"].ToString() + "_" + Stopwatch.GetTimestamp().ToString() + Path.GetExtension(dtInputFileInfo.Rows[i - 1]["Filename"].ToString()) + '"');
                         joinCommands = "copy /b " + '"' + sourcePath + "\\" + fileName + '"' + " ";
                         this.Text = "Bulk Video Joiner Version: " + strVersion + "  Processing . . . .";
                         this.Update();
                     }
                     else
                     {
-                        lstJoinCommands.Add(joinCommands + '"' + destinationPath + @"\" + dtInputFileInfo.Rows[i - 1]["Directory"].ToString() + "_" + Stopwatch.GetTimestamp().ToString() + "." + ExtensionString + '"');
+                        lstJoinCommands.Add(joinCommands + '"' + destinationPath + @"\" + dtInputFileInfo.Rows[i - 1]["Directory"].ToString() + "_" + Stopwatch.GetTimestamp().ToString() + Path.GetExtension(dtInputFileInfo.Rows[i - 1]["Filename"].ToString()) + '"');
                         joinCommands = "copy /b " + '"' + sourcePath + "\\" + fileName + '"' + " ";
                         this.Text = "Bulk Video Joiner Version: " + strVersion + "  Processing . . . . .";
                         this.Update();
@@ -585,13 +585,14 @@ namespace VideoJoiner
             string strFileSize = "";
 
             string[] fileEntries = Directory.GetFiles(sourceDir, "*." + strExtension);
+            Array.Sort(fileEntries, StringComparer.OrdinalIgnoreCase);
             foreach (string fileName in fileEntries)
             {
                 this.Text = "Bulk Video Joiner Version: " + strVersion + "  Processing .";
                 this.Update();
                 FileInfo infos = new FileInfo(fileName);
                 strFilePath = infos.DirectoryName;
-                string[] split = strFilePath.Split(new Char[] { '\\' });
+                string[] split = strFilePath.Split(new Char[] { Path.DirectorySeparatorChar });
                 strLastDirectory = split[split.Length - 1].ToString();
                 strFileName = infos.Name;
                 strFileSize = (infos.Length / 1000).ToString() + "Kb";
@@ -607,6 +608,7 @@ namespace VideoJoiner
                 this.Update();
             }
             string[] subdirectoryEntries = Directory.GetDirectories(sourceDir);
+            Array.Sort(subdirectoryEntries, StringComparer.OrdinalIgnoreCase);
             // Recurse into subdirectories of this directory.
             foreach (string subdirectory in subdirectoryEntries)
             {

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace VideoJoiner
+{
+    public partial class ProgressForm : Form
+    {
+        public ProgressForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

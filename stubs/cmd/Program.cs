@@ -67,7 +67,7 @@ namespace Cmd
             }
         }
 
-        // copy [/b] A [+ B ...] [DEST]: the sources' bytes in order into DEST, or into a folder DEST under the first source's name.
+        // copy [/b] A [+ B ...] DEST: the sources' bytes in order into DEST, or into a folder DEST under the first source's name.
         static int Copy(List<string> operands)
         {
             List<string> sources = new List<string>();
@@ -89,14 +89,14 @@ namespace Cmd
                     destination = ToLocalPath(operand);
                 }
             }
-            if (sources.Count == 0)
+            if (sources.Count == 0 || destination == null)
             {
                 Console.Error.WriteLine("The syntax of the command is incorrect.");
                 return 1;
             }
-            if (destination == null || Directory.Exists(destination))
+            if (Directory.Exists(destination))
             {
-                destination = Path.Combine(destination ?? Directory.GetCurrentDirectory(), Path.GetFileName(sources[0]));
+                destination = Path.Combine(destination, Path.GetFileName(sources[0]));
             }
             using (FileStream output = File.Create(destination))
             {
@@ -108,7 +108,6 @@ namespace Cmd
                     }
                 }
             }
-            Console.WriteLine("        1 file(s) copied.");
             return 0;
         }
 

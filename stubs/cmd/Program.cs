@@ -38,7 +38,7 @@ namespace Cmd
                 List<string> file = Operands(line);
                 if (file.Count == 1)
                 {
-                    Console.WriteLine("open " + ToLocalPath(file[0]));
+                    Console.WriteLine("open " + file[0]);
                     return 0;
                 }
             }
@@ -81,12 +81,12 @@ namespace Cmd
                 }
                 else if (joined)
                 {
-                    sources.Add(ToLocalPath(operand));
+                    sources.Add(operand);
                     joined = false;
                 }
                 else
                 {
-                    destination = ToLocalPath(operand);
+                    destination = operand;
                 }
             }
             if (sources.Count == 0 || destination == null)
@@ -114,9 +114,8 @@ namespace Cmd
         static int Delete(List<string> operands)
         {
             int errorLevel = 0;
-            foreach (string operand in operands)
+            foreach (string file in operands)
             {
-                string file = ToLocalPath(operand);
                 if (File.Exists(file))
                 {
                     File.Delete(file);
@@ -133,9 +132,8 @@ namespace Cmd
         static int MakeDirectory(List<string> operands)
         {
             int errorLevel = 0;
-            foreach (string operand in operands)
+            foreach (string folder in operands)
             {
-                string folder = ToLocalPath(operand);
                 if (Directory.Exists(folder) || File.Exists(folder))
                 {
                     Console.Error.WriteLine("A subdirectory or file " + folder + " already exists.");
@@ -149,8 +147,8 @@ namespace Cmd
             return errorLevel;
         }
 
-        // Splits a command line as cmd does, on spaces outside quotes, with the quotes taken away;
-        // switches (an unquoted word that starts with /) are left out.
+        // Splits a command line as cmd does, on spaces outside quotes, with the quotes taken away and each \ read as
+        // this machine's separator; switches (an unquoted word that starts with /) are left out.
         static List<string> Operands(string text)
         {
             List<string> words = new List<string>();
@@ -168,7 +166,7 @@ namespace Cmd
                 {
                     if (wasQuoted || (word.Length > 0 && word[0] != '/'))
                     {
-                        words.Add(word.ToString());
+                        words.Add(ToLocalPath(word.ToString()));
                     }
                     word.Clear();
                     wasQuoted = false;

@@ -306,6 +306,8 @@ namespace VideoJoiner
                     {
                         Thread t = new Thread(RunCommands);
                         t.Start();
+                        // RunCommands enables Join again when it ends.
+                        return;
                     }
                     else
                     {
@@ -324,6 +326,7 @@ namespace VideoJoiner
             {
                 _logger.Info("Error: " + ex.ToString());
                 MessageBox.Show("Unknown Error", "Error");
+                btnJoin.Enabled = true;
             }
         }
         //This method defines the schema of the Dataset
@@ -347,11 +350,25 @@ namespace VideoJoiner
         {
             try
             {
-                pf.Show();
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (pf.IsDisposed)
+                    {
+                        pf = new ProgressForm();
+                    }
+                    pf.Show();
+                });
             }
             catch { }
             fileCount = lstJoinCommands.Count();
-            pf.progressBar1.Maximum = fileCount;
+            try
+            {
+                this.Invoke((MethodInvoker)delegate
+                {
+                    pf.progressBar1.Maximum = fileCount;
+                });
+            }
+            catch { }
             int i = 0;
 
             foreach (string s in lstJoinCommands)
@@ -373,10 +390,17 @@ namespace VideoJoiner
                 proc.Close();
                 i++;
                 _logger.Info("Join Command Successful for file " + i + " of " + fileCount);
-                pf.lblProgress.Text = "Processing Batch: " + i + " of " + fileCount;
-                pf.progressBar1.Step = 1;
-                pf.progressBar1.PerformStep();
-                pf.Update();
+                try
+                {
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        pf.lblProgress.Text = "Processing Batch: " + i + " of " + fileCount;
+                        pf.progressBar1.Step = 1;
+                        pf.progressBar1.PerformStep();
+                        pf.Update();
+                    });
+                }
+                catch { }
                 if (File.Exists("OpenCommands.bat"))
                 {
                     File.Delete("OpenCommands.bat");
@@ -428,7 +452,11 @@ namespace VideoJoiner
                     }
                     else if (dlgYesNoCancel == DialogResult.Cancel)
                     {
-                        pf.Close();
+                        try
+                        {
+                            this.Invoke((MethodInvoker)pf.Close);
+                        }
+                        catch { }
                         break;
                     }
                     else if (dlgYesNoCancel == DialogResult.No)
@@ -453,6 +481,7 @@ namespace VideoJoiner
                             ProcDelete.WaitForExit();
                             ProcDelete.Close();
 
+                            bool boolCopied = true;
                             foreach (string sf in lstSourceFiles)
                             {
                             string s1 = s.Remove(0, s.LastIndexOf('\\'));
@@ -463,13 +492,13 @@ namespace VideoJoiner
                             }
 
                             TextWriter CopyCommands = new StreamWriter("CopyCommands.bat");
-                            string dstPath = txtDestinationPath.Text;
+                            string dstPath = strDestinationPath;
                             string MK = "md " + "\"" + dstPath + "\\" + s2 + "\"";
                             if (!Directory.Exists(dstPath + "\\" + s2))
                             {
                                 CopyCommands.WriteLine(EscapeBatch(MK));
                             }
-                            string copyString = "Copy " + sf + " " + "\"" + txtDestinationPath.Text + "\\" + s2 + "\"";
+                            string copyString = "Copy " + sf + " " + "\"" + strDestinationPath + "\\" + s2 + "\"";
                             CopyCommands.WriteLine(EscapeBatch(copyString));
                             _logger.Info("Adding Command: " + copyString);
                             CopyCommands.Close();
@@ -480,9 +509,12 @@ namespace VideoJoiner
                             ProcCopy.StartInfo.Arguments = "/c CopyCommands.bat";
                             ProcCopy.Start();
                             ProcCopy.WaitForExit();
+                            boolCopied = boolCopied && ProcCopy.ExitCode == 0;
                             ProcCopy.Close();
                              }
 
+                            if (boolCopied)
+                            {
                                 foreach (string sf in lstSourceFiles)
                                 {
                                     if (File.Exists("DeleteCommands.bat"))
@@ -503,6 +535,7 @@ namespace VideoJoiner
                                     ProcDelete.WaitForExit();
                                     ProcDelete.Close();
                                 }
+                            }
                         }
                         catch
                         {
@@ -516,6 +549,14 @@ namespace VideoJoiner
                     break;
                 }
             }
+            try
+            {
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    btnJoin.Enabled = true;
+                });
+            }
+            catch { }
         }
         public void CompileCommands()
         {
@@ -534,10 +575,14 @@ namespace VideoJoiner
                 if (i == 0)
                 {
                     joinCommands = joinCommands + '"' + sourcePath + "\\" + fileName + '"' + " ";
+                    if (i == dtInputFileInfo.Rows.Count - 1)
+                    {
+                        lstJoinCommands.Add(joinCommands + '"' + destinationPath + @"\" + dtInputFileInfo.Rows[i]["Directory"].ToString() + "_" + Stopwatch.GetTimestamp().ToString() + "." + ExtensionString + '"');
+                    }
                     this.Text = "Bulk Video Joiner Version: " + strVersion + "  Processing . .";
                     this.Update();
                 }
-                else if (dtInputFileInfo.Rows[i]["Path"].ToString() == dtInputFileInfo.Rows[i - 1]["Path"].ToString())
+                else if (dtInputFileInfo.Rows[i]["Path"].ToString() == dtInputFileInfo.Rows[i - 1]["Path"].ToString() && Path.GetExtension(fileName).ToLower() == Path.GetExtension(dtInputFileInfo.Rows[i - 1]["Filename"].ToString()).ToLower())
                 {
 
                     joinCommands = joinCommands + "+ " + '"' + sourcePath + "\\" + fileName + '"' + " ";

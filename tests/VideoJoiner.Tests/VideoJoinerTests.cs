@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,6 +62,43 @@ namespace VideoJoiner.Tests
             return "copy /b " + string.Join("+ ", names.Select(n => "\"" + folder + "\\" + n + "\" "));
         }
 
+        // Clicks Join as the user does and answers each question in turn; beforeAnswer(n) runs before the n-th answer.
+        // Returns whether Join could be clicked while a question was asked. The questions are found as Mono's MessageBox forms.
+        private bool RunJoin(string source, string destination, Action<int> beforeAnswer, params DialogResult[] answers)
+        {
+            DirectoryInfo output = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            string cmd = Path.Combine(output.Parent.Parent.Parent.Parent.Parent.FullName, "stubs", "cmd", "bin", output.Parent.Name, "net48");
+            Environment.SetEnvironmentVariable("PATH", cmd + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            form.FormatDataTable();
+            ((TextBox)Field(form, "txtSourcePath")).Text = source;
+            ((TextBox)Field(form, "txtDestinationPath")).Text = destination;
+            // The join thread reports to the form through its window, which this thread runs.
+            IntPtr handle = form.Handle;
+            Button join = (Button)Field(form, "btnJoin");
+            typeof(JoinerForm).GetMethod("btnJoin_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+
+            bool joinEnabledWhileAsked = false;
+            HashSet<Form> asked = new HashSet<Form>();
+            DateTime deadline = DateTime.Now.AddSeconds(60);
+            while ((asked.Count < answers.Length || !join.Enabled) && DateTime.Now < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (box.GetType().Name == "MessageBoxForm" && box.Visible && asked.Count < answers.Length && asked.Add(box))
+                    {
+                        joinEnabledWhileAsked |= join.Enabled;
+                        beforeAnswer?.Invoke(asked.Count - 1);
+                        DialogResult answer = answers[asked.Count - 1];
+                        box.BeginInvoke((MethodInvoker)delegate { box.DialogResult = answer; });
+                    }
+                }
+            }
+            Assert.True(join.Enabled && asked.Count == answers.Length, "the join did not end after the answers given");
+            return joinEnabledWhileAsked;
+        }
+
         [Fact]
         public void ShippedAndUnlistedLicensesStayShareware()
         {
@@ -106,6 +144,58 @@ namespace VideoJoiner.Tests
                 Sources(first, "01.mpg", "02.mpg") + "\"" + dst + "\\first_T.mpg\"",
                 Sources(last, "01.mpg") + "\"" + dst + "\\last_T.mpg\"",
             }, Join(dst, "mpg"));
+        }
+
+        [Fact]
+        public void JoinAsksOnItsOwnThreadThenDeletesTheSourcesOfAFileThatPlayed()
+        {
+            string part = MakeFiles("part", "01.mpg", "02.mpg");
+            string dst = MakeFiles("dst");
+
+            bool joinEnabledWhileAsked = RunJoin(root, dst, null, DialogResult.Yes, DialogResult.Yes);
+
+            Assert.False(joinEnabledWhileAsked);
+            Assert.Equal("01.mpg02.mpg", File.ReadAllText(Directory.GetFiles(dst, "part_*.mpg").Single()));
+            Assert.Empty(Directory.GetFiles(part));
+            ProgressForm progress = (ProgressForm)Field(form, "pf");
+            Assert.False(progress.InvokeRequired);
+            Assert.Equal("Processing Batch: 1 of 1", progress.lblProgress.Text);
+        }
+
+        [Fact]
+        public void AFileThatDidNotPlayIsDeletedAndItsSourcesSetAsideOnlyWhenTheyAllCopy()
+        {
+            string partA = MakeFiles("partA", "01.mpg", "02.mpg");
+            string partB = MakeFiles("partB", "01.mpg", "02.mpg");
+            string dst = MakeFiles("dst");
+
+            // The second set-aside finds a folder where its first file should go, so that copy fails.
+            RunJoin(root, dst, n =>
+            {
+                if (n == 1)
+                {
+                    Directory.CreateDirectory(Path.Combine(dst, Path.GetFileNameWithoutExtension(Directory.GetFiles(dst, "partB_*").Single()), "01.mpg"));
+                }
+            }, DialogResult.No, DialogResult.No);
+
+            string setAside = Directory.GetDirectories(dst, "partA_*").Single();
+            Assert.Equal(new[] { "01.mpg", "02.mpg" }, Directory.GetFiles(setAside).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Empty(Directory.GetFiles(partA));
+            Assert.Empty(Directory.GetFiles(dst));
+            Assert.Equal(2, Directory.GetFiles(partB).Length);
+        }
+
+        [Fact]
+        public void FilesOfTwoTypesInOneFolderAreJoinedApart()
+        {
+            string mixed = MakeFiles("mixed", "01.mpg", "02.mpg", "01.avi");
+            string dst = MakeFiles("dst");
+
+            Assert.Equal(new[]
+            {
+                Sources(mixed, "01.mpg", "02.mpg") + "\"" + dst + "\\mixed_T.mpg\"",
+                Sources(mixed, "01.avi") + "\"" + dst + "\\mixed_T.avi\"",
+            }, Join(dst, "mpg", "avi"));
         }
 
         [Fact]

@@ -492,9 +492,8 @@ namespace VideoJoiner
                             }
 
                             TextWriter CopyCommands = new StreamWriter("CopyCommands.bat");
-                            string dstPath = strDestinationPath;
-                            string MK = "md " + "\"" + dstPath + "\\" + s2 + "\"";
-                            if (!Directory.Exists(dstPath + "\\" + s2))
+                            string MK = "md " + "\"" + strDestinationPath + "\\" + s2 + "\"";
+                            if (!Directory.Exists(strDestinationPath + "\\" + s2))
                             {
                                 CopyCommands.WriteLine(EscapeBatch(MK));
                             }

@@ -637,7 +637,7 @@ namespace VideoJoiner
                 FileInfo infos = new FileInfo(fileName);
                 strFilePath = infos.DirectoryName;
                 string[] split = strFilePath.Split(new Char[] { Path.DirectorySeparatorChar });
-                strLastDirectory = split[split.Length - 1].ToString();
+                strLastDirectory = split[split.Length - 1];
                 strFileName = infos.Name;
                 strFileSize = (infos.Length / 1000).ToString() + "Kb";
 
@@ -670,13 +670,13 @@ namespace VideoJoiner
         private void btnSource_Click(object sender, EventArgs e)
         {
             Source.ShowDialog();
-            txtSourcePath.Text = Source.SelectedPath.ToString();
+            txtSourcePath.Text = Source.SelectedPath;
 
         }
         private void btnDestination_Click(object sender, EventArgs e)
         {
             Destination.ShowDialog();
-            txtDestinationPath.Text = Destination.SelectedPath.ToString();
+            txtDestinationPath.Text = Destination.SelectedPath;
 
         }
         private void lblAuthor_Click(object sender, EventArgs e)

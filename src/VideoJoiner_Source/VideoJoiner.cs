@@ -22,7 +22,7 @@ namespace VideoJoiner
         private DataTable dtInputFileInfo = new DataTable();
         private string strVersion = Settings.Default.Version;
         private string strAuthor = Settings.Default.Author;
-        private string strEmail = Settings.Default.SharewareText;
+        private string strSharewareText = Settings.Default.SharewareText;
         private string strDisclaimer = Settings.Default.Disclaimer;
         private string License = Settings.Default.License;
         string strLicense = Settings.Default.License.ToLower();

@@ -348,6 +348,7 @@ namespace VideoJoiner
         }
         public void RunCommands()
         {
+            fileCount = lstJoinCommands.Count();
             try
             {
                 this.Invoke((MethodInvoker)delegate
@@ -357,14 +358,6 @@ namespace VideoJoiner
                         pf = new ProgressForm();
                     }
                     pf.Show();
-                });
-            }
-            catch { }
-            fileCount = lstJoinCommands.Count();
-            try
-            {
-                this.Invoke((MethodInvoker)delegate
-                {
                     pf.progressBar1.Maximum = fileCount;
                 });
             }
